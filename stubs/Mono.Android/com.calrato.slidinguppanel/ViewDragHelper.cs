@@ -402,7 +402,7 @@ namespace com.calrato.slidinguppanel {
 			}
 		}
 
-		public bool checkTouchSlop (int directions) => mPointers.Keys.ToList ().Any (id => checkTouchSlop (directions, id));
+		public bool checkTouchSlop (int directions) => mPointers.Keys.Any (id => checkTouchSlop (directions, id));
 
 		public bool checkTouchSlop (int directions, int pointerId)
 		{
