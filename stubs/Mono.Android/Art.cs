@@ -17,7 +17,7 @@ namespace Java.Interop {
 		static readonly Dictionary<object, IntPtr> handles = new Dictionary<object, IntPtr> (ReferenceEqualityComparer.Instance);
 		static readonly Dictionary<IntPtr, Java.Lang.Object> peers = new Dictionary<IntPtr, Java.Lang.Object> ();
 		static readonly ConcurrentDictionary<(Type, string), MethodInfo> methods = new ConcurrentDictionary<(Type, string), MethodInfo> ();
-		static readonly ConcurrentDictionary<(Type, string), MethodInfo> connectors = new ConcurrentDictionary<(Type, string), MethodInfo> ();
+		static readonly ConcurrentDictionary<(Type, MethodInfo), MethodInfo> connectors = new ConcurrentDictionary<(Type, MethodInfo), MethodInfo> ();
 
 		public static IntPtr ToHandle (object javaObject)
 		{
@@ -92,8 +92,8 @@ namespace Java.Interop {
 			var peer = Peer (ToHandle (self));
 			if (peer == null)
 				return null;
-			string signature = Signature (method);
-			return connectors.GetOrAdd ((peer.GetType (), method.Name + signature), key => {
+			return connectors.GetOrAdd ((peer.GetType (), method), key => {
+				string signature = Signature (method);
 				foreach (var m in key.Item1.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)) {
 					var bound = m.GetBaseDefinition ();
 					var register = bound.GetCustomAttribute<RegisterAttribute> ();
