@@ -112,6 +112,13 @@ public class SettleTests : PanelTest {
 		Assert.Equal (100, panel.Top);
 		Assert.Equal (ViewDragHelper.StateIdle, helper.ViewDragState);
 		Assert.False (helper.ContinueSettling (true));
+
+		// a drag ends too: the layout no longer intercepts a tap elsewhere
+		helper.ProcessTouchEvent (Touch (Android.Views.MotionEventActions.Down, 0, 240, 300));
+		Assert.True (helper.IsDragging);
+		helper.Abort ();
+		Assert.Equal (ViewDragHelper.StateIdle, helper.ViewDragState);
+		Assert.False (helper.ShouldInterceptTouchEvent (Touch (Android.Views.MotionEventActions.Down, 10, 240, 100)));
 	}
 
 	[Fact]

@@ -106,10 +106,9 @@ namespace com.calrato.slidinguppanel {
 		public void abort ()
 		{
 			cancel ();
-			if (mDragState == STATE_SETTLING) {
+			if (mDragState == STATE_SETTLING)
 				moveCapturedTo (mFinalX, mFinalY);
-				setDragState (STATE_IDLE);
-			}
+			setDragState (STATE_IDLE);
 		}
 
 		public bool smoothSlideViewTo (View child, int finalLeft, int finalTop)
