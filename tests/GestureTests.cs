@@ -94,6 +94,13 @@ public class GestureTests : PanelTest {
 
 		helper.ProcessTouchEvent (Touches (MotionEventActions.Move, 0, 40, (1, 300, 500)));
 		Assert.Equal (450, panel.Top);
+
+		// an app that reuses its PointerCoords for its next event: each event keeps the coords it was obtained with
+		var coords = new[] { new MotionEvent.PointerCoords { X = 300, Y = 520 } };
+		var move = MotionEvent.Obtain (0, 50, MotionEventActions.Move, 1, new[] { 1 }, coords, MetaKeyStates.None);
+		coords [0].Y = 700;
+		helper.ProcessTouchEvent (move);
+		Assert.Equal (470, panel.Top);
 	}
 
 	[Fact]

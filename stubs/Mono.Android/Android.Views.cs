@@ -92,10 +92,10 @@ namespace Android.Views {
 		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, MetaKeyStates metaState)
 			=> new MotionEvent (eventTime, action, new[] { 0 }, new[] { new PointerCoords { X = x, Y = y } });
 
-		// Android's obtain with pointer ids and coords, less the precision, device and edge arguments that nothing reads.
-		// For PointerDown and PointerUp, action carries the pointer's index shifted by PointerIndexShift.
+		// Android's obtain with pointer ids and coords, less the precision, device and edge arguments that nothing reads;
+		// like Android's, it copies the coords. For PointerDown and PointerUp, action carries the pointer's index shifted by PointerIndexShift.
 		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, int pointerCount, int[] pointerIds, PointerCoords[] pointerCoords, MetaKeyStates metaState)
-			=> new MotionEvent (eventTime, action, pointerIds [..pointerCount], pointerCoords [..pointerCount]);
+			=> new MotionEvent (eventTime, action, pointerIds [..pointerCount], Array.ConvertAll (pointerCoords [..pointerCount], c => new PointerCoords { X = c.X, Y = c.Y }));
 
 		public long EventTime { get; }
 		public MotionEventActions Action { get; }
