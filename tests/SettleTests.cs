@@ -1,6 +1,7 @@
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
+using Android.Views;
 using Android.Views.Animations;
 using Com.Calrato.Slidinguppanel;
 using Java.Lang;
@@ -114,20 +115,20 @@ public class SettleTests : PanelTest {
 		Assert.False (helper.ContinueSettling (true));
 
 		// a drag ends too: the layout no longer intercepts a tap elsewhere
-		helper.ProcessTouchEvent (Touch (Android.Views.MotionEventActions.Down, 0, 240, 300));
+		helper.ProcessTouchEvent (Touch (MotionEventActions.Down, 0, 240, 300));
 		Assert.True (helper.IsDragging);
 		helper.Abort ();
 		Assert.Equal (ViewDragHelper.StateIdle, helper.ViewDragState);
-		Assert.False (helper.ShouldInterceptTouchEvent (Touch (Android.Views.MotionEventActions.Down, 10, 240, 100)));
+		Assert.False (helper.ShouldInterceptTouchEvent (Touch (MotionEventActions.Down, 10, 240, 100)));
 	}
 
 	[Fact]
 	public void CancelForgetsTheGesture ()
 	{
-		helper.ProcessTouchEvent (Touch (Android.Views.MotionEventActions.Down, 0, 240, 500));
+		helper.ProcessTouchEvent (Touch (MotionEventActions.Down, 0, 240, 500));
 
 		helper.Cancel ();
-		helper.ProcessTouchEvent (Touch (Android.Views.MotionEventActions.Move, 10, 240, 550));
+		helper.ProcessTouchEvent (Touch (MotionEventActions.Move, 10, 240, 550));
 
 		Assert.False (helper.IsPointerDown (0));
 		Assert.Equal (ViewDragHelper.InvalidPointer, helper.ActivePointerId);

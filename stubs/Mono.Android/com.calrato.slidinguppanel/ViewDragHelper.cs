@@ -1,5 +1,5 @@
 // Stand-in for the Java class com.calrato.slidinguppanel.ViewDragHelper and its Callback, written in C#: what the
-// binding's calls reach by JNI name (see Java.Interop/Art.cs). Written from the binding's names, Android's documented
+// binding's calls reach by JNI name (see ../Art.cs). Written from the binding's names, Android's documented
 // ViewDragHelper behaviour and the project's issues. Calls into the Callback go through Art.Call, which reaches an
 // app subclass's overrides the way Java's virtual calls reach a Java callable wrapper.
 using System;
